@@ -3,7 +3,7 @@ using System.Data;
 using System.Threading;
 using System.Windows.Forms;
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 namespace App.Screens
 {

@@ -10,7 +10,7 @@ namespace App.Screens
     /// Form for sales queries. It holds only controls and state fields; the loading work runs on
     /// loadThread while loadWait is shown.
     /// </summary>
-    public class SalesQueryForm : System.Windows.Forms.Form
+    public partial class SalesQueryForm : System.Windows.Forms.Form
     {
         #region --------Windows 窗体设计器生成的代码--------
         /// <summary>

@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 using Galdalin.POS.Interface;
 

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 using Galdalin.POS.BLL;
 

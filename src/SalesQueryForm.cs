@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 
-using IxridexLib.Controls;
+using HaierLib.Controls;
 
 namespace App.Screens
 {
@@ -10,7 +10,7 @@ namespace App.Screens
     /// Sales query screen: a filter panel, two result grids on tab items, and background export
     /// state.
     /// </summary>
-    public class SalesQueryForm : Form
+    public partial class SalesQueryForm : Form
     {
         internal IContainer Components;
         internal ToolStrip Toolbar;
