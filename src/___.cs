@@ -1,4 +1,5 @@
 using System.Data;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using HaierLib.Controls;
@@ -82,6 +83,84 @@ namespace App.Screens
         internal DataGridViewMComboBoxColumn comboBoxColumn28;
         internal DataGridViewMComboBoxColumn comboBoxColumn29;
         internal DataGridViewMComboBoxColumn comboBoxColumn30;
+
+        public PrintService()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            toolStrip1 = new ToolStrip { Dock = DockStyle.None };
+            toolStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                toolStripButton1 = new ToolStripButton("toolStripButton1"),
+                toolStripSeparator1 = new ToolStripSeparator(),
+                toolStripButton2 = new ToolStripButton("toolStripButton2"),
+                toolStripSeparator2 = new ToolStripSeparator(),
+                toolStripButton3 = new ToolStripButton("toolStripButton3"),
+                toolStripSeparator3 = new ToolStripSeparator(),
+                toolStripButton4 = new ToolStripButton("toolStripButton4"),
+                toolStripSeparator4 = new ToolStripSeparator(),
+                toolStripButton5 = new ToolStripButton("toolStripButton5")
+            });
+            label1 = new Label { Text = "label1", Location = new Point(12, 36), AutoSize = true };
+            tabStrip1 = new MTabStrip { Dock = DockStyle.Fill };
+            tabStripItem1 = new MTabStripItem { Text = "tabStripItem1", Padding = new Padding(0, 37, 0, 0) };
+            textBox1 = new MTextBox { Location = new Point(6, 6), Width = 130 };
+            textBox2 = new MTextBox { Location = new Point(144, 6), Width = 130 };
+            label2 = new Label { Text = "label2", Location = new Point(282, 9), AutoSize = true };
+            label3 = new Label { Text = "label3", Location = new Point(337, 9), AutoSize = true };
+            label4 = new Label { Text = "label4", Location = new Point(392, 9), AutoSize = true };
+            dataGridView1 = new NDataGridView { Dock = DockStyle.Fill };
+            dataGridView1.Columns.AddRange(
+                textBoxColumn1 = new DataGridViewTextBoxColumn { HeaderText = "textBoxColumn1" },
+                textBoxColumn2 = new DataGridViewTextBoxColumn { HeaderText = "textBoxColumn2" });
+            tabStripItem1.Controls.AddRange(new Control[] { dataGridView1, textBox1, textBox2, label2, label3, label4 });
+            tabStripItem2 = new MTabStripItem { Text = "tabStripItem2", Padding = new Padding(0, 37, 0, 0) };
+            label5 = new Label { Text = "label5", Location = new Point(6, 9), AutoSize = true };
+            label6 = new Label { Text = "label6", Location = new Point(61, 9), AutoSize = true };
+            dataGridView2 = new NDataGridView { Dock = DockStyle.Fill };
+            dataGridView2.Columns.AddRange(
+                comboBoxColumn1 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn1" },
+                comboBoxColumn2 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn2" },
+                comboBoxColumn3 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn3" },
+                comboBoxColumn4 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn4" },
+                comboBoxColumn5 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn5" },
+                comboBoxColumn6 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn6" },
+                comboBoxColumn7 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn7" },
+                comboBoxColumn8 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn8" },
+                comboBoxColumn9 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn9" },
+                comboBoxColumn10 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn10" },
+                comboBoxColumn11 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn11" },
+                comboBoxColumn12 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn12" },
+                comboBoxColumn13 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn13" },
+                comboBoxColumn14 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn14" },
+                comboBoxColumn15 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn15" },
+                comboBoxColumn16 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn16" },
+                comboBoxColumn17 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn17" },
+                comboBoxColumn18 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn18" },
+                comboBoxColumn19 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn19" },
+                comboBoxColumn20 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn20" },
+                comboBoxColumn21 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn21" },
+                comboBoxColumn22 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn22" },
+                comboBoxColumn23 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn23" },
+                comboBoxColumn24 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn24" },
+                comboBoxColumn25 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn25" },
+                comboBoxColumn26 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn26" },
+                comboBoxColumn27 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn27" },
+                comboBoxColumn28 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn28" },
+                comboBoxColumn29 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn29" },
+                comboBoxColumn30 = new DataGridViewMComboBoxColumn { HeaderText = "comboBoxColumn30" });
+            button1 = new MButton { Text = "button1", Location = new Point(116, 6) };
+            label7 = new Label { Text = "label7", Location = new Point(199, 9), AutoSize = true };
+            tabStripItem2.Controls.AddRange(new Control[] { dataGridView2, label5, label6, button1, label7 });
+            tabStrip1.TabPages.AddRange(new TabPage[] { tabStripItem1, tabStripItem2 });
+            Controls.AddRange(new Control[] { tabStrip1, toolStrip1, label1 });
+            Padding = new Padding(0, 58, 0, 0);
+            Text = "Print Settings";
+            ClientSize = new Size(760, 370);
+        }
     }
 
     /// <summary>
@@ -578,6 +657,43 @@ namespace App.Screens
         /// PrintService.config even though both have the same type.
         /// </summary>
         internal static ConfigService config;
+
+        public AppResources()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            textBox1 = new MTextBox { Location = new Point(12, 33), Width = 130 };
+            label1 = new Label { Text = "label1", Location = new Point(150, 36), AutoSize = true };
+            label2 = new Label { Text = "label2", Location = new Point(205, 36), AutoSize = true };
+            dataGridView1 = new NDataGridView { Dock = DockStyle.Fill };
+            dataGridView1.Columns.AddRange(
+                textBoxColumn1 = new DataGridViewTextBoxColumn { HeaderText = "textBoxColumn1" },
+                textBoxColumn2 = new DataGridViewTextBoxColumn { HeaderText = "textBoxColumn2" },
+                textBoxColumn3 = new DataGridViewTextBoxColumn { HeaderText = "textBoxColumn3" });
+            label3 = new Label { Text = "label3", Location = new Point(260, 36), AutoSize = true };
+            toolStrip1 = new ToolStrip { Dock = DockStyle.None };
+            toolStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                toolStripButton1 = new ToolStripButton("toolStripButton1"),
+                toolStripSeparator1 = new ToolStripSeparator(),
+                toolStripButton2 = new ToolStripButton("toolStripButton2"),
+                toolStripSeparator2 = new ToolStripSeparator(),
+                toolStripButton3 = new ToolStripButton("toolStripButton3"),
+                toolStripSeparator3 = new ToolStripSeparator(),
+                toolStripButton4 = new ToolStripButton("toolStripButton4"),
+                toolStripSeparator4 = new ToolStripSeparator(),
+                toolStripButton5 = new ToolStripButton("toolStripButton5")
+            });
+            textBox2 = new MTextBox { Location = new Point(315, 33), Width = 130 };
+            label4 = new Label { Text = "label4", Location = new Point(453, 36), AutoSize = true };
+            Controls.AddRange(new Control[] { dataGridView1, textBox1, label1, label2, label3, toolStrip1, textBox2, label4 });
+            Padding = new Padding(0, 64, 0, 0);
+            Text = "Resources";
+            ClientSize = new Size(760, 309);
+        }
     }
 
     /// <summary>

@@ -10,7 +10,9 @@ public class ScreenTests
 {
     public static TheoryData<Type> Screens => new TheoryData<Type>
     {
-        typeof(LoginForm), typeof(MainForm), typeof(ErrorLogger)
+        typeof(LoginForm), typeof(MainForm), typeof(ErrorLogger),
+        typeof(ItemListForm), typeof(NavigationForm), typeof(AppResources), typeof(ItemBrowserForm),
+        typeof(PrintService), typeof(ProductEditForm), typeof(ItemToolbarForm)
     };
 
     [Theory]
