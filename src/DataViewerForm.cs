@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace App.Screens
@@ -16,6 +17,25 @@ namespace App.Screens
         {
             get;
             set;
+        }
+
+        /// <summary>
+        /// Shows Data once the form is shown.
+        /// </summary>
+        internal DataGridView dgvData;
+
+        public DataViewerForm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            dgvData = new DataGridView { Dock = DockStyle.Fill };
+            Controls.AddRange(new Control[] { dgvData });
+            Load += (sender, e) => dgvData.DataSource = Data;
+            Text = "Data Viewer";
+            ClientSize = new Size(584, 366);
         }
     }
 }

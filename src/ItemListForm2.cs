@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 namespace App.Screens
 {
@@ -44,5 +45,29 @@ namespace App.Screens
         internal System.Windows.Forms.Label label2;
 
         internal HaierLib.Controls.MTextBox textBox;
+
+        public ItemListForm2()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            contextMenu = new ContextMenuStrip();
+            contextMenu.Items.AddRange(new ToolStripItem[]
+            {
+                menuItem1 = new ToolStripMenuItem("menuItem1"),
+                menuItem2 = new ToolStripMenuItem("menuItem2")
+            });
+            label1 = new Label { Text = "label1", Location = new Point(12, 13), AutoSize = true };
+            dataGrid = new HaierLib.Controls.MDataGridView { Dock = DockStyle.Fill, ContextMenuStrip = contextMenu };
+            loadWait = new HaierLib.Controls.LoadWait { Location = new Point(67, 10), Width = 130 };
+            label2 = new Label { Text = "label2", Location = new Point(205, 13), AutoSize = true };
+            textBox = new HaierLib.Controls.MTextBox { Location = new Point(260, 10), Width = 130 };
+            Controls.AddRange(new Control[] { dataGrid, label1, loadWait, label2, textBox });
+            Padding = new Padding(0, 41, 0, 0);
+            Text = "Select Items";
+            ClientSize = new Size(760, 261);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace App.Screens
@@ -18,5 +19,22 @@ namespace App.Screens
         /// Starts as false, so a dialog closed without setting it reads as not confirmed.
         /// </summary>
         internal bool IsConfirmed;
+
+        public OptionDialog()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            PromptLabel = new Label { Text = "Prompt", Location = new Point(12, 13), AutoSize = true };
+            OptionOne = new RadioButton { Text = "OptionOne", Location = new Point(67, 10), AutoSize = true, Checked = true };
+            OptionTwo = new RadioButton { Text = "OptionTwo", Location = new Point(161, 10), AutoSize = true };
+            OptionThree = new RadioButton { Text = "OptionThree", Location = new Point(255, 10), AutoSize = true };
+            OptionFour = new RadioButton { Text = "OptionFour", Location = new Point(362, 10), AutoSize = true };
+            Controls.AddRange(new Control[] { PromptLabel, OptionOne, OptionTwo, OptionThree, OptionFour });
+            Text = "Options";
+            ClientSize = new Size(560, 52);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using HaierLib.Controls;
 
@@ -32,6 +33,30 @@ namespace App.Screens
         {
             get;
             set;
+        }
+
+        public PaymentHandler()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            btnOk = new MButton { Text = "OK", Location = new Point(12, 10), DialogResult = DialogResult.OK };
+            btnCancel = new MButton { Text = "Cancel", Location = new Point(95, 10), DialogResult = DialogResult.Cancel };
+            txtFirstValue = new NumberTextBox { Location = new Point(265, 10), Width = 90 };
+            lblFirstValue = new Label { Text = "First Value", Location = new Point(178, 13), AutoSize = true };
+            lblSecondValue = new Label { Text = "Second Value", Location = new Point(363, 13), AutoSize = true };
+            txtSecondValue = new NumberTextBox { Location = new Point(457, 10), Width = 90 };
+            gbOptions = new GroupBox { Text = "Options", Location = new Point(12, 39), Size = new Size(536, 58) };
+            rbFirstOption = new RadioButton { Text = "First", Location = new Point(10, 20), AutoSize = true, Checked = true };
+            rbSecondOption = new RadioButton { Text = "Second", Location = new Point(78, 20), AutoSize = true };
+            gbOptions.Controls.AddRange(new Control[] { rbFirstOption, rbSecondOption });
+            Controls.AddRange(new Control[] { btnOk, btnCancel, txtFirstValue, lblFirstValue, lblSecondValue, txtSecondValue, gbOptions });
+            AcceptButton = btnOk;
+            CancelButton = btnCancel;
+            Text = "Payment";
+            ClientSize = new Size(560, 113);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using HaierLib.Controls;
@@ -41,6 +42,39 @@ namespace App.Screens
         {
             get;
             set;
+        }
+
+        public ProductListForm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            label1 = new Label { Text = "label1", Location = new Point(12, 36), AutoSize = true };
+            dgvProducts = new NDataGridView { Dock = DockStyle.Fill };
+            dgvProducts.Columns.AddRange(
+                column1 = new DataGridViewTextBoxColumn { HeaderText = "column1" },
+                column2 = new DataGridViewTextBoxColumn { HeaderText = "column2" },
+                column3 = new DataGridViewTextBoxColumn { HeaderText = "column3" },
+                column4 = new DataGridViewTextBoxColumn { HeaderText = "column4" },
+                column5 = new DataGridViewTextBoxColumn { HeaderText = "column5" },
+                column6 = new DataGridViewTextBoxColumn { HeaderText = "column6" },
+                column7 = new DataGridViewTextBoxColumn { HeaderText = "column7" },
+                column8 = new DataGridViewTextBoxColumn { HeaderText = "column8" });
+            toolStrip = new ToolStrip { Dock = DockStyle.None };
+            toolStrip.Items.AddRange(new ToolStripItem[]
+            {
+                tsbSelect = new ToolStripButton("Select"),
+                toolStripSeparator1 = new ToolStripSeparator(),
+                tsbClose = new ToolStripButton("Close")
+            });
+            loadWait = new LoadWait { Location = new Point(67, 33), Width = 130 };
+            Controls.AddRange(new Control[] { dgvProducts, label1, toolStrip, loadWait });
+            tsbClose.Click += (sender, e) => Close();
+            Padding = new Padding(0, 64, 0, 0);
+            Text = "Products";
+            ClientSize = new Size(760, 309);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,7 +13,12 @@ public class ScreenTests
     {
         typeof(LoginForm), typeof(MainForm), typeof(ErrorLogger),
         typeof(ItemListForm), typeof(NavigationForm), typeof(AppResources), typeof(ItemBrowserForm),
-        typeof(PrintService), typeof(ProductEditForm), typeof(ItemToolbarForm)
+        typeof(PrintService), typeof(ProductEditForm), typeof(ItemToolbarForm),
+        typeof(DataViewerForm), typeof(OptionDialog), typeof(ConfirmDialog), typeof(DetailEditForm),
+        typeof(PaymentHandler), typeof(ProductQuantityForm), typeof(ItemListForm2), typeof(SupplierListForm),
+        typeof(ProductListForm), typeof(DailyReportForm), typeof(DateEntryForm), typeof(ExportForm),
+        typeof(ProductSearchForm2), typeof(ProductEntryForm), typeof(ExportWorker), typeof(SelectionForm),
+        typeof(ReportFilterForm)
     };
 
     [Theory]
@@ -35,6 +41,20 @@ public class ScreenTests
                 else if (typeof(DataGridViewColumn).IsAssignableFrom(field.FieldType))
                     Assert.True(((DataGridViewColumn)part)?.DataGridView != null, field.Name);
             }
+        }
+    }
+
+    [Fact]
+    public void DataViewerShowsTheTableItIsHanded()
+    {
+        var table = new DataTable();
+        table.Columns.Add("Code");
+        table.Rows.Add("A1");
+        table.Rows.Add("B2");
+        using (var viewer = new DataViewerForm { Data = table })
+        {
+            viewer.Show();
+            Assert.Equal(new object[] { "A1", "B2" }, viewer.dgvData.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].Value));
         }
     }
 
