@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Galdalin.POS.BLL;
 using Galdalin;
 using System.Data.SqlClient;
+using System.Drawing;
 namespace App.Screens
 {
     /// <summary>
@@ -47,6 +48,48 @@ namespace App.Screens
         internal System.Windows.Forms.CheckBox checkBox20;
         internal HaierLib.Controls.MButton button1;
         internal HaierLib.Controls.MButton button2;
+        public RuleOptionsForm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            label1 = new Label { Text = "label1", Location = new Point(12, 13), AutoSize = true };
+            groupBox1 = new GroupBox { Text = "groupBox1", Location = new Point(12, 33), Size = new Size(536, 186) };
+            comboBox1 = new HaierLib.Controls.MComboBox { Location = new Point(10, 20), Width = 130 };
+            label2 = new Label { Text = "label2", Location = new Point(148, 23), AutoSize = true };
+            checkBox1 = new CheckBox { Text = "checkBox1", Location = new Point(203, 20), AutoSize = true };
+            checkBox2 = new CheckBox { Text = "checkBox2", Location = new Point(297, 20), AutoSize = true };
+            checkBox3 = new CheckBox { Text = "checkBox3", Location = new Point(391, 20), AutoSize = true };
+            checkBox4 = new CheckBox { Text = "checkBox4", Location = new Point(10, 52), AutoSize = true };
+            checkBox5 = new CheckBox { Text = "checkBox5", Location = new Point(104, 52), AutoSize = true };
+            checkBox6 = new CheckBox { Text = "checkBox6", Location = new Point(198, 52), AutoSize = true };
+            checkBox7 = new CheckBox { Text = "checkBox7", Location = new Point(292, 52), AutoSize = true };
+            checkBox8 = new CheckBox { Text = "checkBox8", Location = new Point(386, 52), AutoSize = true };
+            checkBox9 = new CheckBox { Text = "checkBox9", Location = new Point(10, 84), AutoSize = true };
+            checkBox10 = new CheckBox { Text = "checkBox10", Location = new Point(104, 84), AutoSize = true };
+            checkBox11 = new CheckBox { Text = "checkBox11", Location = new Point(205, 84), AutoSize = true };
+            checkBox12 = new CheckBox { Text = "checkBox12", Location = new Point(306, 84), AutoSize = true };
+            checkBox13 = new CheckBox { Text = "checkBox13", Location = new Point(407, 84), AutoSize = true };
+            checkBox14 = new CheckBox { Text = "checkBox14", Location = new Point(10, 116), AutoSize = true };
+            checkBox15 = new CheckBox { Text = "checkBox15", Location = new Point(111, 116), AutoSize = true };
+            checkBox16 = new CheckBox { Text = "checkBox16", Location = new Point(212, 116), AutoSize = true };
+            checkBox17 = new CheckBox { Text = "checkBox17", Location = new Point(313, 116), AutoSize = true };
+            checkBox18 = new CheckBox { Text = "checkBox18", Location = new Point(414, 116), AutoSize = true };
+            checkBox19 = new CheckBox { Text = "checkBox19", Location = new Point(10, 148), AutoSize = true };
+            checkBox20 = new CheckBox { Text = "checkBox20", Location = new Point(111, 148), AutoSize = true };
+            groupBox1.Controls.AddRange(new Control[] { comboBox1, label2, checkBox1, checkBox2, checkBox3, checkBox4, checkBox5, checkBox6, checkBox7, checkBox8, checkBox9, checkBox10, checkBox11, checkBox12, checkBox13, checkBox14, checkBox15, checkBox16, checkBox17, checkBox18, checkBox19, checkBox20 });
+            panel1 = new Panel { Location = new Point(12, 225), Size = new Size(536, 37) };
+            button1 = new HaierLib.Controls.MButton { Text = "Apply", Location = new Point(6, 6), DialogResult = DialogResult.OK };
+            button2 = new HaierLib.Controls.MButton { Text = "Cancel", Location = new Point(89, 6), DialogResult = DialogResult.Cancel };
+            panel1.Controls.AddRange(new Control[] { button1, button2 });
+            Controls.AddRange(new Control[] { label1, groupBox1, panel1 });
+            AcceptButton = button1;
+            CancelButton = button2;
+            Text = "Rule Options";
+            ClientSize = new Size(560, 278);
+        }
         #endregion
     }
 }

@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using HaierLib.Controls;
@@ -82,6 +83,80 @@ namespace App.Screens
         {
             get;
             set;
+        }
+
+        public SessionContext()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            contextMenu = new ContextMenuStrip();
+            contextMenu.Items.AddRange(new ToolStripItem[]
+            {
+                menuItem1 = new ToolStripMenuItem("menuItem1"),
+                menuItem2 = new ToolStripMenuItem("menuItem2")
+            });
+            label1 = new Label { Text = "label1", Location = new Point(12, 36), AutoSize = true };
+            tvClasses = new TreeView { Dock = DockStyle.Left, Width = 200 };
+            splitter1 = new MSplitter { Dock = DockStyle.Left };
+            panel1 = new Panel { Dock = DockStyle.Fill, Padding = new Padding(0, 145, 0, 0) };
+            dgvItems = new MDataGridView { Dock = DockStyle.Fill, ContextMenuStrip = contextMenu };
+            dgvItems.Columns.AddRange(
+                column1 = new DataGridViewTextBoxColumn { HeaderText = "column1" },
+                column2 = new DataGridViewTextBoxColumn { HeaderText = "column2" },
+                column3 = new DataGridViewTextBoxColumn { HeaderText = "column3" },
+                column4 = new DataGridViewTextBoxColumn { HeaderText = "column4" },
+                column5 = new DataGridViewTextBoxColumn { HeaderText = "column5" },
+                column6 = new DataGridViewTextBoxColumn { HeaderText = "column6" },
+                column7 = new DataGridViewTextBoxColumn { HeaderText = "column7" },
+                column8 = new DataGridViewTextBoxColumn { HeaderText = "column8" },
+                column9 = new DataGridViewTextBoxColumn { HeaderText = "column9" },
+                checkColumn1 = new DataGridViewCheckBoxColumn { HeaderText = "checkColumn1" });
+            loadWait = new LoadWait { Location = new Point(6, 6), Width = 130 };
+            buttonTextBox1 = new ButtonTextBox { Location = new Point(144, 6), Width = 130 };
+            comboBox1 = new MComboBox { Location = new Point(282, 6), Width = 130 };
+            label2 = new Label { Text = "label2", Location = new Point(420, 9), AutoSize = true };
+            label3 = new Label { Text = "label3", Location = new Point(475, 9), AutoSize = true };
+            checkBox1 = new CheckBox { Text = "checkBox1", Location = new Point(6, 37), AutoSize = true };
+            pictureBox1 = new PictureBox { Location = new Point(100, 37), Size = new Size(100, 100) };
+            panel1.Controls.AddRange(new Control[] { dgvItems, loadWait, buttonTextBox1, comboBox1, label2, label3, checkBox1, pictureBox1 });
+            toolStrip = new ToolStrip { Dock = DockStyle.None };
+            toolStrip.Items.AddRange(new ToolStripItem[]
+            {
+                toolStripButton1 = new ToolStripButton("toolStripButton1"),
+                toolStripSeparator1 = new ToolStripSeparator(),
+                toolStripButton2 = new ToolStripButton("toolStripButton2"),
+                toolStripSeparator2 = new ToolStripSeparator(),
+                toolStripButton3 = new ToolStripButton("toolStripButton3"),
+                toolStripSeparator3 = new ToolStripSeparator(),
+                toolStripButton4 = new ToolStripButton("toolStripButton4"),
+                toolStripSeparator4 = new ToolStripSeparator(),
+                dropDownButton1 = new ToolStripDropDownButton("dropDownButton1"),
+                dropDownButton2 = new ToolStripDropDownButton("dropDownButton2"),
+                toolStripButton5 = new ToolStripButton("toolStripButton5")
+            });
+            dropDownButton1.DropDownItems.AddRange(new ToolStripItem[]
+            {
+                menuItem3 = new ToolStripMenuItem("menuItem3"),
+                menuItem4 = new ToolStripMenuItem("menuItem4"),
+                menuItem5 = new ToolStripMenuItem("menuItem5"),
+                toolStripSeparator5 = new ToolStripSeparator(),
+                menuItem6 = new ToolStripMenuItem("menuItem6")
+            });
+            dropDownButton2.DropDownItems.AddRange(new ToolStripItem[]
+            {
+                menuItem7 = new ToolStripMenuItem("menuItem7"),
+                toolStripSeparator6 = new ToolStripSeparator(),
+                menuItem8 = new ToolStripMenuItem("menuItem8"),
+                menuItem9 = new ToolStripMenuItem("menuItem9"),
+                menuItem10 = new ToolStripMenuItem("menuItem10")
+            });
+            Controls.AddRange(new Control[] { panel1, splitter1, tvClasses, label1, toolStrip });
+            Padding = new Padding(0, 58, 0, 0);
+            Text = "Product Browser";
+            ClientSize = new Size(760, 448);
         }
     }
 }

@@ -18,7 +18,9 @@ public class ScreenTests
         typeof(PaymentHandler), typeof(ProductQuantityForm), typeof(ItemListForm2), typeof(SupplierListForm),
         typeof(ProductListForm), typeof(DailyReportForm), typeof(DateEntryForm), typeof(ExportForm),
         typeof(ProductSearchForm2), typeof(ProductEntryForm), typeof(ExportWorker), typeof(SelectionForm),
-        typeof(ReportFilterForm)
+        typeof(ReportFilterForm),
+        typeof(PaymentForm2), typeof(RuleOptionsForm), typeof(ProductEditDialog), typeof(OrderForm2),
+        typeof(SettingsForm), typeof(OrderForm), typeof(SessionContext), typeof(ExportQueryForm)
     };
 
     [Theory]
