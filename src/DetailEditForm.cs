@@ -35,10 +35,10 @@ namespace App.Screens
             SaveButton = new MButton { Text = "Save", Location = new Point(12, 10) };
             CancelButton = new MButton { Text = "Cancel", Location = new Point(95, 10), DialogResult = DialogResult.Cancel };
             ContentPanel = new Panel { Location = new Point(12, 39), Size = new Size(536, 31) };
-            NavigationBar = new NavigationItem { Text = "Navigation Bar", Location = new Point(6, 9), AutoSize = true };
-            TitleLabel = new Label { Text = "Title", Location = new Point(113, 9), AutoSize = true };
-            CodeLabel = new Label { Text = "Code", Location = new Point(161, 9), AutoSize = true };
-            NameLabel = new Label { Text = "Name", Location = new Point(203, 9), AutoSize = true };
+            NavigationBar = new NavigationItem { Text = "NavigationBar", Location = new Point(6, 9), AutoSize = true };
+            TitleLabel = new Label { Text = "Title", Location = new Point(106, 9), AutoSize = true };
+            CodeLabel = new Label { Text = "Code", Location = new Point(154, 9), AutoSize = true };
+            NameLabel = new Label { Text = "Name", Location = new Point(196, 9), AutoSize = true };
             ContentPanel.Controls.AddRange(new Control[] { NavigationBar, TitleLabel, CodeLabel, NameLabel });
             InfoPanel = new Panel { Location = new Point(12, 76), Size = new Size(536, 31) };
             ValueLabel = new MLable { Text = "Value", Location = new Point(6, 9), AutoSize = true };

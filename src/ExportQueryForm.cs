@@ -148,8 +148,8 @@ namespace App.Screens
             ApplyButton = new MButton { Text = "Apply", Location = new Point(241, 6) };
             LoadingIndicator = new LoadWait { Location = new Point(324, 6), Width = 130 };
             NavigationBack = new NavigationItem { Text = "Back", Location = new Point(462, 9), AutoSize = true };
-            ShowAllCheck = new CheckBox { Text = "Show All", Location = new Point(504, 6), AutoSize = true };
-            ShowHiddenCheck = new CheckBox { Text = "Show Hidden", Location = new Point(592, 6), AutoSize = true };
+            ShowAllCheck = new CheckBox { Text = "Show All", Location = new Point(504, 6), Width = 84 };
+            ShowHiddenCheck = new CheckBox { Text = "Show Hidden", Location = new Point(596, 6), Width = 103 };
             BottomPanel.Controls.AddRange(new Control[] { BottomGrid, MiddleGrid, TopGrid, DateRange, TotalValue, ApplyButton, LoadingIndicator, NavigationBack, ShowAllCheck, ShowHiddenCheck });
             Controls.AddRange(new Control[] { BottomPanel, Splitter, GridPanel, SearchPanel, ResultGroup });
             Text = "Export Query";

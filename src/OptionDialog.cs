@@ -28,10 +28,10 @@ namespace App.Screens
         private void InitializeComponent()
         {
             PromptLabel = new Label { Text = "Prompt", Location = new Point(12, 13), AutoSize = true };
-            OptionOne = new RadioButton { Text = "OptionOne", Location = new Point(67, 10), AutoSize = true, Checked = true };
-            OptionTwo = new RadioButton { Text = "OptionTwo", Location = new Point(161, 10), AutoSize = true };
-            OptionThree = new RadioButton { Text = "OptionThree", Location = new Point(255, 10), AutoSize = true };
-            OptionFour = new RadioButton { Text = "OptionFour", Location = new Point(362, 10), AutoSize = true };
+            OptionOne = new RadioButton { Text = "OptionOne", Location = new Point(67, 10), Width = 90, Checked = true };
+            OptionTwo = new RadioButton { Text = "OptionTwo", Location = new Point(165, 10), Width = 90 };
+            OptionThree = new RadioButton { Text = "OptionThree", Location = new Point(263, 10), Width = 103 };
+            OptionFour = new RadioButton { Text = "OptionFour", Location = new Point(374, 10), Width = 97 };
             Controls.AddRange(new Control[] { PromptLabel, OptionOne, OptionTwo, OptionThree, OptionFour });
             Text = "Options";
             ClientSize = new Size(560, 52);

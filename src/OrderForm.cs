@@ -119,10 +119,10 @@ namespace App.Screens
                 column5 = new DataGridViewTextBoxColumn { HeaderText = "column5" },
                 checkColumn1 = new DataGridViewCheckBoxColumn { HeaderText = "checkColumn1" });
             navigationItem1 = new NavigationItem { Text = "navigationItem1", Location = new Point(172, 9), AutoSize = true };
-            checkBox1 = new CheckBox { Text = "checkBox1", Location = new Point(285, 6), AutoSize = true };
-            checkBox2 = new CheckBox { Text = "checkBox2", Location = new Point(379, 6), AutoSize = true };
-            comboBox4 = new MComboBox { Location = new Point(473, 6), Width = 130 };
-            label10 = new Label { Text = "label10", Location = new Point(611, 9), AutoSize = true };
+            checkBox1 = new CheckBox { Text = "checkBox1", Location = new Point(285, 6), Width = 90 };
+            checkBox2 = new CheckBox { Text = "checkBox2", Location = new Point(383, 6), Width = 90 };
+            comboBox4 = new MComboBox { Location = new Point(481, 6), Width = 130 };
+            label10 = new Label { Text = "label10", Location = new Point(619, 9), AutoSize = true };
             navigationItem2 = new NavigationItem { Text = "navigationItem2", Location = new Point(6, 41), AutoSize = true };
             navigationItem3 = new NavigationItem { Text = "navigationItem3", Location = new Point(119, 41), AutoSize = true };
             pictureBox1 = new PictureBox { Location = new Point(232, 38), Size = new Size(100, 100) };

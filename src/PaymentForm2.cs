@@ -77,9 +77,9 @@ namespace App.Screens
             numberTextBox5 = new NumberTextBox { Location = new Point(61, 37), Width = 90 };
             label10 = new Label { Text = "label10", Location = new Point(159, 40), AutoSize = true };
             valueLabel1 = new MLable { Text = "valueLabel1", Location = new Point(220, 40), AutoSize = true };
-            radioButton1 = new RadioButton { Text = "radioButton1", Location = new Point(307, 37), AutoSize = true, Checked = true };
-            radioButton2 = new RadioButton { Text = "radioButton2", Location = new Point(421, 37), AutoSize = true };
-            radioButton3 = new RadioButton { Text = "radioButton3", Location = new Point(6, 69), AutoSize = true };
+            radioButton1 = new RadioButton { Text = "radioButton1", Location = new Point(307, 37), Width = 110, Checked = true };
+            radioButton2 = new RadioButton { Text = "radioButton2", Location = new Point(6, 69), Width = 110 };
+            radioButton3 = new RadioButton { Text = "radioButton3", Location = new Point(124, 69), Width = 110 };
             panel1.Controls.AddRange(new Control[] { numberTextBox2, label7, numberTextBox3, label8, numberTextBox4, label9, numberTextBox5, label10, valueLabel1, radioButton1, radioButton2, radioButton3 });
             Controls.AddRange(new Control[] { label1, label2, label3, numberTextBox1, textBox1, label4, textBox2, label5, label6, textBox3, textBox4, btnOk, panel1 });
             AcceptButton = btnOk;

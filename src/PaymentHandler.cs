@@ -49,8 +49,8 @@ namespace App.Screens
             lblSecondValue = new Label { Text = "Second Value", Location = new Point(363, 13), AutoSize = true };
             txtSecondValue = new NumberTextBox { Location = new Point(457, 10), Width = 90 };
             gbOptions = new GroupBox { Text = "Options", Location = new Point(12, 39), Size = new Size(536, 58) };
-            rbFirstOption = new RadioButton { Text = "First", Location = new Point(10, 20), AutoSize = true, Checked = true };
-            rbSecondOption = new RadioButton { Text = "Second", Location = new Point(78, 20), AutoSize = true };
+            rbFirstOption = new RadioButton { Text = "First", Location = new Point(10, 20), Width = 64, Checked = true };
+            rbSecondOption = new RadioButton { Text = "Second", Location = new Point(82, 20), Width = 71 };
             gbOptions.Controls.AddRange(new Control[] { rbFirstOption, rbSecondOption });
             Controls.AddRange(new Control[] { btnOk, btnCancel, txtFirstValue, lblFirstValue, lblSecondValue, txtSecondValue, gbOptions });
             AcceptButton = btnOk;

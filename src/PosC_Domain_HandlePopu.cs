@@ -1,6 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Drawing;
 using Galdalin;
 using Galdalin.POS.BLL;
 using HaierLib.Controls;
@@ -96,6 +97,29 @@ namespace App.Screens
         /// Defaults to 0 like currentIndex. An empty grid has no row 0.
         /// </summary>
         internal int selectedIndex;
+        public DataSelectForm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            contextMenuStrip1 = new ContextMenuStrip();
+            contextMenuStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                menuItem1 = new ToolStripMenuItem("menuItem1"),
+                menuItem2 = new ToolStripMenuItem("menuItem2")
+            });
+            label1 = new Label { Text = "label1", Location = new Point(12, 13), AutoSize = true };
+            loadWait = new HaierLib.Controls.LoadWait { Location = new Point(67, 10), Width = 130 };
+            dataGridView1 = new HaierLib.Controls.MDataGridView { Dock = DockStyle.Fill, ContextMenuStrip = contextMenuStrip1 };
+            textBox1 = new HaierLib.Controls.MTextBox { Location = new Point(205, 10), Width = 130 };
+            label2 = new Label { Text = "label2", Location = new Point(343, 13), AutoSize = true };
+            Controls.AddRange(new Control[] { dataGridView1, label1, loadWait, textBox1, label2 });
+            Padding = new Padding(0, 41, 0, 0);
+            Text = "Data Select";
+            ClientSize = new Size(760, 261);
+        }
         #endregion
     }
 
@@ -136,6 +160,55 @@ namespace App.Screens
         internal System.Windows.Forms.Label label3;
         internal System.Windows.Forms.ToolStripLabel toolStripLabel1;
         internal HaierLib.Controls.LoadWait loadWait;
+        public PopupSettingsForm()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            contextMenuStrip1 = new ContextMenuStrip();
+            contextMenuStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                menuItem1 = new ToolStripMenuItem("menuItem1"),
+                menuItem2 = new ToolStripMenuItem("menuItem2")
+            });
+            dataGridView1 = new HaierLib.Controls.NDataGridView { Dock = DockStyle.Fill, ContextMenuStrip = contextMenuStrip1 };
+            dataGridView1.Columns.AddRange(
+                column1 = new DataGridViewTextBoxColumn { HeaderText = "column1" },
+                column2 = new DataGridViewTextBoxColumn { HeaderText = "column2" },
+                comboColumn1 = new HaierLib.Controls.DataGridViewMComboBoxColumn { HeaderText = "comboColumn1" },
+                column3 = new DataGridViewTextBoxColumn { HeaderText = "column3" },
+                column4 = new DataGridViewTextBoxColumn { HeaderText = "column4" },
+                column5 = new DataGridViewTextBoxColumn { HeaderText = "column5" },
+                column6 = new DataGridViewTextBoxColumn { HeaderText = "column6" },
+                column7 = new DataGridViewTextBoxColumn { HeaderText = "column7" },
+                column8 = new DataGridViewTextBoxColumn { HeaderText = "column8" },
+                checkColumn1 = new DataGridViewCheckBoxColumn { HeaderText = "checkColumn1" },
+                column9 = new DataGridViewTextBoxColumn { HeaderText = "column9" });
+            panel1 = new Panel { Location = new Point(12, 33), Size = new Size(736, 37) };
+            label1 = new Label { Text = "label1", Location = new Point(6, 9), AutoSize = true };
+            label2 = new Label { Text = "label2", Location = new Point(61, 9), AutoSize = true };
+            label3 = new Label { Text = "label3", Location = new Point(116, 9), AutoSize = true };
+            loadWait = new HaierLib.Controls.LoadWait { Location = new Point(171, 6), Width = 130 };
+            panel1.Controls.AddRange(new Control[] { label1, label2, label3, loadWait });
+            toolStrip1 = new ToolStrip { Dock = DockStyle.None };
+            toolStrip1.Items.AddRange(new ToolStripItem[]
+            {
+                toolStripButton1 = new ToolStripButton("toolStripButton1"),
+                toolStripSeparator1 = new ToolStripSeparator(),
+                toolStripButton2 = new ToolStripButton("toolStripButton2"),
+                toolStripSeparator2 = new ToolStripSeparator(),
+                toolStripButton3 = new ToolStripButton("toolStripButton3"),
+                toolStripButton4 = new ToolStripButton("toolStripButton4"),
+                toolStripSeparator3 = new ToolStripSeparator(),
+                toolStripLabel1 = new ToolStripLabel("toolStripLabel1")
+            });
+            Controls.AddRange(new Control[] { dataGridView1, panel1, toolStrip1 });
+            Padding = new Padding(0, 76, 0, 0);
+            Text = "Popup Settings";
+            ClientSize = new Size(760, 321);
+        }
         #endregion
     }
 }

@@ -63,12 +63,12 @@ namespace App.Screens
         private void InitializeComponent()
         {
             label1 = new Label { Text = "label1", Location = new Point(12, 13), AutoSize = true };
-            radioButton1 = new RadioButton { Text = "radioButton1", Location = new Point(67, 10), AutoSize = true, Checked = true };
-            radioButton2 = new RadioButton { Text = "radioButton2", Location = new Point(181, 10), AutoSize = true };
-            label2 = new Label { Text = "label2", Location = new Point(295, 13), AutoSize = true };
-            label3 = new Label { Text = "label3", Location = new Point(350, 13), AutoSize = true };
-            label4 = new Label { Text = "label4", Location = new Point(405, 13), AutoSize = true };
-            label5 = new Label { Text = "label5", Location = new Point(460, 13), AutoSize = true };
+            radioButton1 = new RadioButton { Text = "radioButton1", Location = new Point(67, 10), Width = 110, Checked = true };
+            radioButton2 = new RadioButton { Text = "radioButton2", Location = new Point(185, 10), Width = 110 };
+            label2 = new Label { Text = "label2", Location = new Point(303, 13), AutoSize = true };
+            label3 = new Label { Text = "label3", Location = new Point(358, 13), AutoSize = true };
+            label4 = new Label { Text = "label4", Location = new Point(413, 13), AutoSize = true };
+            label5 = new Label { Text = "label5", Location = new Point(468, 13), AutoSize = true };
             label6 = new Label { Text = "label6", Location = new Point(12, 45), AutoSize = true };
             label7 = new Label { Text = "label7", Location = new Point(67, 45), AutoSize = true };
             label8 = new Label { Text = "label8", Location = new Point(122, 45), AutoSize = true };

@@ -58,10 +58,10 @@ namespace App.Screens
             ListGroup = new GroupBox { Text = "List", Dock = DockStyle.Right, Width = 260 };
             ItemList = new MListBox { Location = new Point(10, 20), Size = new Size(160, 95) };
             LoadingIndicator = new MLoading { Location = new Point(10, 123), Width = 130 };
-            OptionCheck = new CheckBox { Text = "Option Check", Location = new Point(10, 154), AutoSize = true };
-            NavigationNext = new NavigationItem { Text = "Next", Location = new Point(124, 157), AutoSize = true };
-            NavigationBack = new NavigationItem { Text = "Back", Location = new Point(166, 157), AutoSize = true };
-            NavigationHome = new NavigationItem { Text = "Home", Location = new Point(208, 157), AutoSize = true };
+            OptionCheck = new CheckBox { Text = "OptionCheck", Location = new Point(10, 154), Width = 103 };
+            NavigationNext = new NavigationItem { Text = "Next", Location = new Point(121, 157), AutoSize = true };
+            NavigationBack = new NavigationItem { Text = "Back", Location = new Point(163, 157), AutoSize = true };
+            NavigationHome = new NavigationItem { Text = "Home", Location = new Point(205, 157), AutoSize = true };
             StatusLabel = new MLable { Text = "Status", Location = new Point(10, 189), AutoSize = true };
             CountLabel = new Label { Text = "Count", Location = new Point(65, 189), AutoSize = true };
             CategoryCombo = new MComboBox { Location = new Point(78, 211), Width = 130 };
@@ -73,9 +73,9 @@ namespace App.Screens
             NameGroup.Controls.AddRange(new Control[] { NameBox });
             DateGroup = new GroupBox { Text = "Date", Dock = DockStyle.Fill };
             DateTextBox = new MTextBox { Location = new Point(10, 20), Width = 130 };
-            EndDatePicker = new MDateTimePicker { Location = new Point(148, 20), Width = 140 };
-            AllDatesCheck = new CheckBox { Text = "All Dates", Location = new Point(296, 20), AutoSize = true };
-            ApplyButton = new MButton { Text = "Apply", Location = new Point(390, 20), DialogResult = DialogResult.OK };
+            EndDatePicker = new MDateTimePicker { Location = new Point(10, 51), Width = 140 };
+            AllDatesCheck = new CheckBox { Text = "All Dates", Location = new Point(158, 51), Width = 90 };
+            ApplyButton = new MButton { Text = "Apply", Location = new Point(10, 83), DialogResult = DialogResult.OK };
             DateGroup.Controls.AddRange(new Control[] { DateTextBox, EndDatePicker, AllDatesCheck, ApplyButton });
             Controls.AddRange(new Control[] { DateGroup, NameGroup, SplitterTwo, ListGroup, SplitterOne, ChoiceGroup, SelectLabel });
             AcceptButton = ApplyButton;

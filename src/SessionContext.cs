@@ -119,8 +119,8 @@ namespace App.Screens
             comboBox1 = new MComboBox { Location = new Point(282, 6), Width = 130 };
             label2 = new Label { Text = "label2", Location = new Point(420, 9), AutoSize = true };
             label3 = new Label { Text = "label3", Location = new Point(475, 9), AutoSize = true };
-            checkBox1 = new CheckBox { Text = "checkBox1", Location = new Point(6, 37), AutoSize = true };
-            pictureBox1 = new PictureBox { Location = new Point(100, 37), Size = new Size(100, 100) };
+            checkBox1 = new CheckBox { Text = "checkBox1", Location = new Point(6, 37), Width = 90 };
+            pictureBox1 = new PictureBox { Location = new Point(104, 37), Size = new Size(100, 100) };
             panel1.Controls.AddRange(new Control[] { dgvItems, loadWait, buttonTextBox1, comboBox1, label2, label3, checkBox1, pictureBox1 });
             toolStrip = new ToolStrip { Dock = DockStyle.None };
             toolStrip.Items.AddRange(new ToolStripItem[]

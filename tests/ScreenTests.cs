@@ -20,7 +20,13 @@ public class ScreenTests
         typeof(ProductSearchForm2), typeof(ProductEntryForm), typeof(ExportWorker), typeof(SelectionForm),
         typeof(ReportFilterForm),
         typeof(PaymentForm2), typeof(RuleOptionsForm), typeof(ProductEditDialog), typeof(OrderForm2),
-        typeof(SettingsForm), typeof(OrderForm), typeof(SessionContext), typeof(ExportQueryForm)
+        typeof(SettingsForm), typeof(OrderForm), typeof(SessionContext), typeof(ExportQueryForm),
+        typeof(ProductFilterForm), typeof(SearchForm), typeof(NavigationForm2), typeof(SalesQueryForm),
+        typeof(DataSelectForm), typeof(PopupSettingsForm),
+        typeof(ConfigListForm), typeof(InventoryForm), typeof(FormatSettingsForm), typeof(CustomerPriceForm),
+        typeof(ItemDetailForm), typeof(ConfigEditForm), typeof(BatchForm), typeof(VerifyForm), typeof(RecordForm),
+        typeof(OptionsForm), typeof(AmountInputForm), typeof(ProductSearchForm), typeof(ReportForm),
+        typeof(CustomerStore), typeof(ProductListForm2), typeof(ReportPrinter)
     };
 
     [Theory]
