@@ -33,7 +33,7 @@ namespace App.Screens
             OptionThree = new RadioButton { Text = "OptionThree", Location = new Point(263, 10), Width = 103 };
             OptionFour = new RadioButton { Text = "OptionFour", Location = new Point(374, 10), Width = 97 };
             Controls.AddRange(new Control[] { PromptLabel, OptionOne, OptionTwo, OptionThree, OptionFour });
-            Text = "Options";
+            Text = "Choose Option";
             ClientSize = new Size(560, 52);
         }
     }
