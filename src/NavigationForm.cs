@@ -75,16 +75,16 @@ namespace App.Screens
                     }
                 }
             }
-            tvNavigation.NodeMouseDoubleClick += (sender, e) => OpenScreen(e.Node);
+            tvNavigation.NodeMouseDoubleClick += (sender, e) => OpenScreen(e.Node).Dispose();
         }
 
         /// <summary>
-        /// Opens the screen that a node names in a window of its own.
+        /// Shows the screen that a node names as a dialog, and returns it once it has closed.
         /// </summary>
         internal static Form OpenScreen(TreeNode node)
         {
             var screen = (Form)Activator.CreateInstance((Type)node.Tag);
-            screen.Show();
+            screen.ShowDialog();
             return screen;
         }
 

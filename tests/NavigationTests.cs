@@ -24,14 +24,27 @@ public class NavigationTests
     public void ActivatingANodeOpensTheScreenItNames()
     {
         using (var navigation = new NavigationForm())
+        using (var timer = new Timer { Interval = 100, Enabled = true })
         {
+            Form shown = null;
+            var cancelled = false;
+            timer.Tick += (sender, e) =>
+            {
+                var open = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (open == null) return;
+                if (open == shown) { shown = null; open.Close(); return; }
+                shown = open;
+                cancelled = open.CancelButton != null;
+                if (cancelled) open.CancelButton.PerformClick(); else open.Close();
+            };
             foreach (TreeNode node in navigation.tvNavigation.Nodes)
             {
                 using (var screen = NavigationForm.OpenScreen(node))
                 {
+                    Assert.Same(shown, screen);
                     Assert.IsType((Type)node.Tag, screen);
-                    Assert.True(screen.Visible);
                     Assert.Equal(node.Text, screen.Text);
+                    if (cancelled) Assert.Equal(DialogResult.Cancel, screen.DialogResult);
                 }
             }
         }
