@@ -156,7 +156,7 @@ namespace App.Screens
             Controls.AddRange(new Control[] { panel1, splitter1, tvClasses, label1, toolStrip });
             Padding = new Padding(0, 58, 0, 0);
             Text = "Product Browser";
-            ClientSize = new Size(760, 448);
+            ClientSize = new Size(1010, 448);
         }
     }
 }

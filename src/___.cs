@@ -806,7 +806,7 @@ namespace App.Screens
             Controls.AddRange(new Control[] { dataGridView1, label1, label2, toolStrip1, panel1, groupBox1 });
             Padding = new Padding(0, 162, 0, 0);
             Text = "Report";
-            ClientSize = new Size(760, 407);
+            ClientSize = new Size(820, 407);
         }
     }
 

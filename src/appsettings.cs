@@ -569,7 +569,7 @@ namespace App.Screens
             pictureBox1 = new PictureBox { Location = new Point(144, 6), Size = new Size(100, 100) };
             panel2.Controls.AddRange(new Control[] { loadWait, pictureBox1 });
             panel3 = new Panel { Dock = DockStyle.Top, Height = 6 };
-            tabStrip1 = new HaierLib.Controls.MTabStrip { Dock = DockStyle.Top, Height = 250 };
+            tabStrip1 = new HaierLib.Controls.MTabStrip { Dock = DockStyle.Top, Height = 170 };
             tabItem1 = new HaierLib.Controls.MTabStripItem { Text = "tabItem1" };
             dataGridView1 = new HaierLib.Controls.MDataGridView { Dock = DockStyle.Fill };
             dataGridView1.Columns.AddRange(
@@ -581,7 +581,7 @@ namespace App.Screens
             tabItem1.Controls.AddRange(new Control[] { dataGridView1 });
             tabStrip1.TabPages.AddRange(new TabPage[] { tabItem1 });
             splitter1 = new HaierLib.Controls.MSplitter { Dock = DockStyle.Top };
-            tabStrip2 = new HaierLib.Controls.MTabStrip { Dock = DockStyle.Top, Height = 250 };
+            tabStrip2 = new HaierLib.Controls.MTabStrip { Dock = DockStyle.Top, Height = 170 };
             tabItem2 = new HaierLib.Controls.MTabStripItem { Text = "tabItem2" };
             dataGridView2 = new HaierLib.Controls.MDataGridView { Dock = DockStyle.Fill };
             dataGridView2.Columns.AddRange(
@@ -595,7 +595,7 @@ namespace App.Screens
             tabItem2.Controls.AddRange(new Control[] { dataGridView2 });
             tabStrip2.TabPages.AddRange(new TabPage[] { tabItem2 });
             splitter2 = new HaierLib.Controls.MSplitter { Dock = DockStyle.Top };
-            tabStrip3 = new HaierLib.Controls.MTabStrip { Dock = DockStyle.Top, Height = 250 };
+            tabStrip3 = new HaierLib.Controls.MTabStrip { Dock = DockStyle.Top, Height = 170 };
             tabItem3 = new HaierLib.Controls.MTabStripItem { Text = "tabItem3" };
             dataGridView3 = new HaierLib.Controls.MDataGridView { Dock = DockStyle.Fill };
             dataGridView3.Columns.AddRange(
@@ -622,7 +622,7 @@ namespace App.Screens
             tabStrip4.TabPages.AddRange(new TabPage[] { tabItem4 });
             Controls.AddRange(new Control[] { tabStrip4, splitter3, tabStrip3, splitter2, tabStrip2, splitter1, tabStrip1, panel3, panel2, panel1 });
             Text = "Item Detail";
-            ClientSize = new Size(760, 1188);
+            ClientSize = new Size(760, 846);
         }
         #endregion
 
@@ -730,7 +730,7 @@ namespace App.Screens
             Controls.AddRange(new Control[] { dataGridView1, textBox1, textBox2, label1, textBox3, label2, label3, textBox4, label4, label5, toolStrip1, textBox5, label6, label7, comboBox1, label8, radioButton1, radioButton2, groupBox1 });
             Padding = new Padding(0, 158, 0, 0);
             Text = "Configuration Editor";
-            ClientSize = new Size(760, 403);
+            ClientSize = new Size(850, 403);
         }
         #endregion
     }
@@ -1046,7 +1046,7 @@ namespace App.Screens
             Controls.AddRange(new Control[] { tabStrip1, splitter1, panel1, label1, toolStrip1 });
             Padding = new Padding(0, 58, 0, 0);
             Text = "Record Management";
-            ClientSize = new Size(760, 621);
+            ClientSize = new Size(1110, 621);
         }
         #endregion
     }

@@ -36,6 +36,7 @@ public class ScreenTests
         using (var form = (Form)Activator.CreateInstance(type))
         {
             form.Show();
+            Assert.True(Screen.PrimaryScreen.WorkingArea.Height >= form.Height && Screen.PrimaryScreen.WorkingArea.Width >= form.Width, form.Size.ToString());
             var controls = All(form).ToList();
             foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
             {
@@ -45,7 +46,12 @@ public class ScreenTests
                 else if (typeof(Control).IsAssignableFrom(field.FieldType) && !typeof(Form).IsAssignableFrom(field.FieldType))
                     Assert.True(part != null && controls.Contains(part), field.Name);
                 else if (typeof(ToolStripItem).IsAssignableFrom(field.FieldType))
-                    Assert.True(((ToolStripItem)part)?.Owner != null, field.Name);
+                {
+                    var item = (ToolStripItem)part;
+                    Assert.True(item?.Owner != null, field.Name);
+                    if (controls.Contains(item.Owner) && item.Placement == ToolStripItemPlacement.Main)
+                        Assert.True(form.ClientRectangle.Contains(form.RectangleToClient(item.Owner.RectangleToScreen(item.Bounds))), field.Name);
+                }
                 else if (typeof(DataGridViewColumn).IsAssignableFrom(field.FieldType))
                     Assert.True(((DataGridViewColumn)part)?.DataGridView != null, field.Name);
             }
