@@ -48,7 +48,7 @@ public class StartTests
                 buttons[i].PerformClick();
                 Assert.Same(screen, main.pnlContent.Controls[0]);
             }
-            Assert.Equal(8, main.pnlContent.Controls.Count);
+            Assert.Equal(buttons.Length, main.pnlContent.Controls.Count);
         }
     }
 
